@@ -1,0 +1,7 @@
+namespace JalraVia
+{
+    public class Person
+    {
+    }
+
+}
